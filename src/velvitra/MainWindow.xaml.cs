@@ -1258,7 +1258,7 @@ namespace velvitra
         }
         private void ChooseImprotCopywritingOfImage(object sender, MouseButtonEventArgs e)
         {
-            string url = Tools.UploadImage();
+            string url = Absrtact.UploadImage();
             if (!string.IsNullOrEmpty(url))
             {
                 improtCopywritingOfImage_result.Visibility = Visibility.Collapsed;

@@ -1,5 +1,4 @@
 using velvitra.Models;
-using velvitra.Views.Components;
 using velvitra.ViewModels;
 using HandyControl.Controls;
 using Newtonsoft.Json.Linq;

@@ -68,7 +68,7 @@ namespace velvitra.Views
                 Growl.Info("请输入第二个文本", "");
                 return;
             }
-            FileComparer.SimilarityCos(inputText.Text, inputText2.Text);
+            outputText.Text = "相似度：" + (FileComparer.SimilarityCos(inputText.Text, inputText2.Text) * 100).ToString("0.00") + "%";
         }
 
         /// <summary>
@@ -76,6 +76,11 @@ namespace velvitra.Views
         /// </summary>  
         private void ClickOutput(object sender, RoutedEventArgs e)
         {
+            if (outputText.Text.Length > 0)
+            {
+                Clipboard.SetText(outputText.Text);
+                Growl.Info("对比结果已经复制", "");
+            }
 
         }
 

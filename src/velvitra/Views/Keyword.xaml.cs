@@ -85,6 +85,15 @@ namespace velvitra.Views
             json.Add("num", 20);
             _mainWindow._loading.Visibility = Visibility.Visible;
             _mainWindow._loading.TextBox.Text = "正在提取";
+            JObject result = await RequestApi.KeywordExtract(json);
+            if (result != null && result["keywords"] != null)
+            {
+                outputText.Text = string.Join("，", result["keywords"]);
+            }
+            else
+            {
+                HandyControl.Controls.Growl.Warning("提取失败，请稍后重试", "");
+            }
             _mainWindow._loading.Visibility = Visibility.Collapsed;
         }
 

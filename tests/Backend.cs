@@ -1,0 +1,57 @@
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using ApiServer;
+using Newtonsoft.Json.Linq;
+using velvitra.Api;
+using velvitra.Utils;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace velvitra.Tests
+{
+    /// <summary>
+    /// 在本机空闲端口上启动替身后台，并把设置 ApiUrl 指向它
+    /// </summary>
+    public static class Backend
+    {
+        private static string url;
+        private static int lastPhone;
+
+        public static void Start()
+        {
+            if (url == null)
+            {
+                var app = StubServer.Create(new[] { "--urls", "http://127.0.0.1:0" });
+                app.StartAsync().GetAwaiter().GetResult();
+                url = app.Urls.First() + "/";
+            }
+            UserInfo.UpdateSettingString("ApiUrl", url);
+        }
+
+        /// <summary>
+        /// 以一个新手机号登录，像 LoginView 那样保存 sid 和 userid
+        /// </summary>
+        public static async Task<JObject> SignInNewUser()
+        {
+            Start();
+            string phone = "1380000" + Interlocked.Increment(ref lastPhone).ToString("0000");
+            JObject code = await RequestApi.sendAuthCode(new JObject { { "telephone", phone } });
+            Assert.NotEmpty(code["authcode"].ToString());
+            JObject result = await RequestApi.thirdPartyLogin(new JObject { { "name", phone }, { "telephone", phone } });
+            UserInfo.UpdateSettingString("sid", result["sid"].ToString());
+            UserInfo.UpdateSettingString("userid", result["userid"].ToString());
+            return result;
+        }
+
+        public static async Task Until(System.Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++)
+            {
+                await Task.Delay(50);
+            }
+            Assert.True(condition());
+        }
+    }
+}
