@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -23,7 +24,9 @@ namespace velvitra.Tests
         {
             if (url == null)
             {
-                var app = StubServer.Create(new[] { "--urls", "http://127.0.0.1:0" });
+                string users = Path.Combine(Path.GetTempPath(), "velvitra-tests-users.json");
+                File.Delete(users);
+                var app = StubServer.Create(new[] { "--urls", "http://127.0.0.1:0", "--UsersFile", users });
                 app.StartAsync().GetAwaiter().GetResult();
                 url = app.Urls.First() + "/";
             }

@@ -37,7 +37,7 @@ namespace velvitra.Tests
             {
                 document.Write(stream);
             }
-            Assert.Equal("第一段<br>第二段", ReadDocxUtil.ReadFileContentDoc(path));
+            Assert.Equal("第一段\n第二段", ReadDocxUtil.ReadFileContentDoc(path));
 
             File.WriteAllText(path, "旧的 doc 文件");
             Assert.ThrowsAny<Exception>(() => ReadDocxUtil.ReadFileContentDoc(path));

@@ -87,6 +87,7 @@ namespace velvitra.UserComponent
         private async void ClickPaid(object sender, RoutedEventArgs e)
         {
             string oldVipTime = UserInfo.GetSettingString("vipendtime");
+            UserInfo.UpdateSettingString("lastFee", product?.price ?? "");
             JObject res = await RequestApi.getPaymentInfo(null);
             if (res != null && res["status"].ToString() == "0" && res["vipStatus"].ToString() == "1")
             {

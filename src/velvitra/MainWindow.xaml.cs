@@ -469,27 +469,27 @@ namespace velvitra
             string path = String.Empty;
             if ("0" == APP.DifferentMarket)
             {
-                path = "https://update.example/windows/app/aiwrite_update.new";
+                path = UserInfo.GetSettingString("UpdateUrl") + "aiwrite_update.new";
             }
             if ("1" == APP.DifferentMarket)
             {
-                path = "https://update.example/windows/app/aiwrite360_update.new";
+                path = UserInfo.GetSettingString("UpdateUrl") + "aiwrite360_update.new";
             }
             if ("2" == APP.DifferentMarket)
             {
-                path = "https://update.example/windows/app/aiwriteHuaWei_update.new";
+                path = UserInfo.GetSettingString("UpdateUrl") + "aiwriteHuaWei_update.new";
             }
             if ("3" == APP.DifferentMarket)
             {
-                path = "https://update.example/windows/app/aiwriteLenovo_update.new";
+                path = UserInfo.GetSettingString("UpdateUrl") + "aiwriteLenovo_update.new";
             }
             if ("4" == APP.DifferentMarket)
             {
-                path = "https://update.example/windows/app/aiwriteJinShan_update.new";
+                path = UserInfo.GetSettingString("UpdateUrl") + "aiwriteJinShan_update.new";
             }
             if ("5" == APP.DifferentMarket)
             {
-                path = "https://update.example/windows/app/aiwriteOthers_update.new";
+                path = UserInfo.GetSettingString("UpdateUrl") + "aiwriteOthers_update.new";
             }
             Uri url = new Uri(path);
             string currentPath = System.IO.Directory.GetCurrentDirectory();

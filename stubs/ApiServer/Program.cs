@@ -1,8 +1,11 @@
 // 替身后台：velvitra 的真实后台（短信登录、计费、广告上报、语言模型）在此不可得，这里不重建它们。
 // 这个简单的 ASP.NET Core 程序按请求回答程序的每个接口：每个手机号一个用户，计费一律未支付（无人成为会员），
 // 新用户有 3 次试用，AI 回答由请求本身的文字拼成、分段流式送出。默认地址 http://localhost:5080，可用 --urls 改。
+// 短信不真的发出：验证码打印在控制台上。用户存放在设置 UsersFile 所指的文件（默认工作目录下的 users.json），
+// 新版本安装包由设置 UpdateFolder 所指的文件夹（默认工作目录下的 updates）提供。
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
+using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Text.RegularExpressions;
 
@@ -20,6 +23,8 @@ public static class StubServer
     private static readonly ConcurrentDictionary<string, User> UsersByPhone = new();
     private static readonly ConcurrentDictionary<string, User> UsersBySid = new();
     private static int _lastUserId = 10000;
+    private static readonly JsonSerializerOptions UsersJson = new() { IncludeFields = true, WriteIndented = true };
+    private static string _usersFile;
 
     public static void Main(string[] args) => Create(args).Run();
 
@@ -34,8 +39,16 @@ public static class StubServer
         JsonNode data = JsonNode.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "data.json")));
         string newestVersion = app.Configuration["NewestVersion"] ?? "1.0.2";
         string mandatory = app.Configuration["Mandatory"] ?? "0";
+        string updateFolder = app.Configuration["UpdateFolder"] ?? "updates";
+        _usersFile = app.Configuration["UsersFile"] ?? "users.json";
+        LoadUsers();
 
-        Post(app, "sendAuthCode", body => new JsonObject { ["status"] = "0", ["authcode"] = RandomNumberGenerator.GetInt32(100000, 1000000).ToString() });
+        Post(app, "sendAuthCode", body =>
+        {
+            string code = RandomNumberGenerator.GetInt32(100000, 1000000).ToString();
+            Console.WriteLine($"短信验证码 {body["telephone"]}: {code}");
+            return new JsonObject { ["status"] = "0", ["authcode"] = code };
+        });
         Post(app, "thirdPartyLogin", Login);
         Post(app, "getUserInfo", body => WithUser(body, u => new JsonObject
         {
@@ -67,6 +80,9 @@ public static class StubServer
         }.ToJsonString(), "application/json"));
         app.MapGet("/images/placeholder.png", () => Results.File(Convert.FromBase64String(
             "iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/5+hHgAHggJ/PchI7wAAAABJRU5ErkJggg=="), "image/png"));
+        app.MapGet("/windows/app/{name}", (string name) => File.Exists(Path.Combine(updateFolder, name))
+            ? Results.File(File.ReadAllBytes(Path.Combine(updateFolder, name)), "application/octet-stream", name)
+            : Results.NotFound());
         foreach (string name in new[] { "sendAdvice", "sendInvoice", "advertisement", "advertisement2", "advertisement3", "advertisement4", "advertisementNew", "xzgjweb" })
         {
             Post(app, name, body =>
@@ -84,7 +100,8 @@ public static class StubServer
             JsonArray history = JsonNode.Parse(body["content"]?.ToString() ?? "[]") as JsonArray ?? new JsonArray();
             return "关于“" + history.LastOrDefault(m => m?["role"]?.ToString() == "user")?["content"] + "”，这是替身后台的回答。";
         });
-        Stream(app, "magicChatStream", body => "根据“" + string.Join("，", (body["conditions"] as JsonArray ?? new JsonArray()).Select(c => c?.ToString()))
+        Stream(app, "magicChatStream", body => "根据“" + string.Join("，", (body["conditions"] as JsonArray ?? new JsonArray()).Select(c => c?.ToString())
+            .Append(body["content"]?.ToString()).Where(t => !string.IsNullOrEmpty(t)))
             + "”创作的内容（模板 " + body["promptId"] + "）。");
         return app;
     }
@@ -125,11 +142,37 @@ public static class StubServer
             user.Sid = Guid.NewGuid().ToString("N");
             UsersBySid[user.Sid] = user;
         }
+        SaveUsers();
         return new JsonObject
         {
             ["status"] = "0", ["descinfo"] = "登录成功", ["userid"] = user.UserId, ["sid"] = user.Sid,
             ["telephone"] = user.Telephone, ["isFirstLogin"] = first ? "True" : "False"
         };
+    }
+
+    private static void LoadUsers()
+    {
+        if (!File.Exists(_usersFile))
+        {
+            return;
+        }
+        foreach (User user in JsonSerializer.Deserialize<List<User>>(File.ReadAllText(_usersFile), UsersJson))
+        {
+            UsersByPhone[user.Telephone] = user;
+            if (user.Sid != null)
+            {
+                UsersBySid[user.Sid] = user;
+            }
+            _lastUserId = Math.Max(_lastUserId, int.Parse(user.UserId));
+        }
+    }
+
+    private static void SaveUsers()
+    {
+        lock (UsersByPhone)
+        {
+            File.WriteAllText(_usersFile, JsonSerializer.Serialize(UsersByPhone.Values.ToList(), UsersJson));
+        }
     }
 
     private static User FindUser(JsonObject body)
@@ -165,6 +208,10 @@ public static class StubServer
                 {
                     user.Coins--;
                 }
+            }
+            if (allowed)
+            {
+                SaveUsers();
             }
             context.Response.ContentType = "text/plain; charset=utf-8";
             string text = allowed ? answer(body) : "次数已用完";

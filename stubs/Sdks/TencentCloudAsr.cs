@@ -1,6 +1,6 @@
 // 替代腾讯云语音识别 SDK（TencentCloud.Asr，此处的 NuGet 源没有它）：只含 Extract 调用的成员。
 // 语音识别不在此重建：这是一个简单的替身，每个任务得到新的编号，查询时即报告完成（Status 2），
-// 结果是一行 "[0:0.000,0:1.000]  " 加上所给地址末尾的文件名。
+// 结果是一行 "[0:0.000,0:1.000]  " 加上所给的整个地址。
 using System.Collections.Concurrent;
 using System.Threading;
 using Newtonsoft.Json;
@@ -62,10 +62,9 @@ namespace TencentCloud.Asr.V20190614
             {
                 return new DescribeTaskStatusResponse { Data = new TaskStatus { TaskId = req.TaskId, Status = 3, StatusStr = "failed" } };
             }
-            string fileName = url.Substring(url.LastIndexOf('/') + 1);
             return new DescribeTaskStatusResponse
             {
-                Data = new TaskStatus { TaskId = req.TaskId, Status = 2, StatusStr = "success", Result = "[0:0.000,0:1.000]  " + fileName }
+                Data = new TaskStatus { TaskId = req.TaskId, Status = 2, StatusStr = "success", Result = "[0:0.000,0:1.000]  " + url }
             };
         }
     }

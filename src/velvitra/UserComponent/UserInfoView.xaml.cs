@@ -85,7 +85,8 @@ public partial class UserInfoView
         if (res != null)
         {
             recordsOfConsumptionList.Clear();
-            recordsOfConsumptionList.AddRange(res["history"].ToObject<List<RecordsOfConsumptionModle>>());
+            if (res["history"] != null)
+                recordsOfConsumptionList.AddRange(res["history"].ToObject<List<RecordsOfConsumptionModle>>());
             // 更新消费记录列表
             recordsOfConsumption.ItemsSource = res["history"];
         }
