@@ -35,18 +35,7 @@ namespace velvitra.UserComponent
         /// </summary>
         public void LoadUserInfo()
         {
-            if (UserInfo.GetSettingString("userName").Length > 0)
-            {
-                userName.Text = UserInfo.GetSettingString("userName");
-            }
-            else if (UserInfo.GetSettingString("telephone").Length > 0)
-            {
-                userName.Text = UserInfo.GetSettingString("telephone");
-            }
-            else
-            {
-                userName.Text = "用户" + UserInfo.GetSettingString("userid");
-            }
+            userName.Text = UserInfo.GetUserName();
             vipInfo.Text = UserInfo.GetSettingString("vipStatus") == "1" ? "会员到期：" + UserInfo.GetSettingString("vipendtime") : "您还不是VIP会员";
             ShowPrice();
             Advertisement.AdClickVip();

@@ -17,6 +17,22 @@ namespace velvitra.Utils
         }
 
         /// <summary>
+        /// 显示的用户名：userName，没有时为手机号，再没有时为 "用户" + userid
+        /// </summary>
+        public static string GetUserName()
+        {
+            if (GetSettingString("userName").Length > 0)
+            {
+                return GetSettingString("userName");
+            }
+            if (GetSettingString("telephone").Length > 0)
+            {
+                return GetSettingString("telephone");
+            }
+            return "用户" + GetSettingString("userid");
+        }
+
+        /// <summary>
         /// 写入设置，已有的键（不区分大小写）改值，没有时新增
         /// </summary>
         public static void UpdateSettingString(string key, string value)

@@ -36,18 +36,7 @@ public partial class UserInfoView
         }
 
         // 判断userName是否存在
-        if (UserInfo.GetSettingString("userName").Length > 0)
-        {
-            userName.Text = UserInfo.GetSettingString("userName");
-        }
-        else if (UserInfo.GetSettingString("telephone").Length > 0) 
-        {
-            userName.Text = UserInfo.GetSettingString("telephone");
-        }
-        else
-        {
-            userName.Text = "用户" + UserInfo.GetSettingString("userid");
-        }
+        userName.Text = UserInfo.GetUserName();
 
         if (UserInfo.GetSettingString("userid").Length > 0)
         {
