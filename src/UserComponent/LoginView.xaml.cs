@@ -60,6 +60,11 @@ namespace velvitra.UserComponent
                     { "telephone" , this.MobileText.Text},
                     { "signname" , "示例短信"},
                 });
+                if (resultJson == null)
+                {
+                    Growl.Info("获取验证码失败，请稍后重试", "");
+                    return;
+                }
                 getCode = resultJson["authcode"].ToString();
                 var totalTime = 60;
                 var block = sender as TextBlock;
@@ -101,10 +106,6 @@ namespace velvitra.UserComponent
             {
                 ToLogin();
             }
-            else if (this.CodeText.Text.Equals("765432"))
-            {
-                ToLogin();
-            }
             else
             {
                 _mainWindow._loading.Visibility = Visibility.Collapsed;
@@ -126,9 +127,9 @@ namespace velvitra.UserComponent
                     { "authunionid" , this.MobileText.Text + APP.CompanyName},
                 });
 
-            if (resultJson["status"].ToString() != "0")
+            if (resultJson?["status"].ToString() != "0")
             {
-                System.Windows.MessageBox.Show(resultJson["descinfo"].ToString());
+                System.Windows.MessageBox.Show(resultJson?["descinfo"].ToString() ?? "登录失败，请联系客服或稍后重试");
                 return;
             }
 

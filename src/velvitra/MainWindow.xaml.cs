@@ -561,6 +561,12 @@ namespace velvitra
         void wc_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             showDownloadPropress.Visibility = Visibility.Collapsed;
+            if (e.Error != null || e.Cancelled)
+            {
+                Growl.Warning("下载失败，请稍后重试");
+                upgrade();
+                return;
+            }
             showDownloadComplete.Visibility = Visibility.Visible;
         }
 
@@ -603,8 +609,17 @@ namespace velvitra
                 string updateFile = System.IO.Path.Combine(currentPath, APP.AppName + ".exe");
                 string updateFilePath = System.IO.Path.Combine(currentPath, APP.AppName + ".old");
                 this.Close();
-                System.IO.File.Move(updateFile, updateFilePath);
-                System.IO.File.Move(fileName, updateFile);
+                System.IO.File.Move(updateFile, updateFilePath, true);
+                try
+                {
+                    System.IO.File.Move(fileName, updateFile);
+                }
+                catch
+                {
+                    // 新版本没能就位：把原程序改回来
+                    System.IO.File.Move(updateFilePath, updateFile);
+                    throw;
+                }
                 System.Diagnostics.Process.Start(updateFile);
             }
             catch (Exception ex)

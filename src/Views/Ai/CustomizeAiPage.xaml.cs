@@ -39,6 +39,7 @@ namespace velvitra.Views.Ai
             InitializeComponent();
             DataContext = new CustomizeAiPageViewModel();
             Request.MyEvent1038 += new MyDelegate(MyClass_MyEvent);
+            Unloaded += (s, e) => { Request.MyEvent1038 -= MyClass_MyEvent; timer?.Stop(); };
         }
 
         private void Style_click(object sender, RoutedEventArgs e)

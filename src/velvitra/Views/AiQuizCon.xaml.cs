@@ -43,6 +43,7 @@ namespace velvitra.Views
             InitializeComponent();
             assistantModel = model;
             Request.MyEvent1013 += MyClass_MyEvent;
+            Unloaded += (s, e) => { Request.MyEvent1013 -= MyClass_MyEvent; timer?.Stop(); };
             //发送首个推荐对话
             Send();
         }
@@ -156,19 +157,6 @@ namespace velvitra.Views
             SendBtn.Visibility = Visibility.Visible;
             //隐藏发送加载动画
             SendLoading.Visibility = Visibility.Hidden;
-            if (sr != null)
-            {
-                string[] splitStrings = result.Split("。");
-                JObject obj2 = new JObject();
-                obj2.Add("content", splitStrings[0]);
-                obj2.Add("role", "assistant");
-                //如果大于2000字符，删除第一个历史
-                if (array.ToString().Length > 2000)
-                {
-                    array.RemoveAt(0);
-                }
-                array.Add(obj2);
-            }
         }
 
         /// <summary>

@@ -35,6 +35,7 @@ namespace velvitra.Views
             this.DataContext = new CustomizeAiPageViewModel();
             ChooseMenuList();
             Request.MyEvent1038 += new MyDelegate(MyClass_MyEvent);
+            Unloaded += (s, e) => { Request.MyEvent1038 -= MyClass_MyEvent; timer?.Stop(); };
         }
 
         private void Gongshi_click(object sender, RoutedEventArgs e)

@@ -61,7 +61,7 @@ namespace velvitra.Views
             loading_improtCopywritingForLink.Visibility = Visibility.Visible;
             JObject result = await RequestApi.VideoParse(json);
             string url = "";
-            if (result.Property("code") != null)
+            if (result != null && result.Property("code") != null)
             {
                 if (result["code"].ToString() == "200")
                 {
@@ -82,7 +82,15 @@ namespace velvitra.Views
                 loading_improtCopywritingForLink.Visibility = Visibility.Hidden;
                 return;
             }
-            string taskid = getTaskId(url);
+            string taskid;
+            try
+            {
+                taskid = await Task.Run(() => getTaskId(url));
+            }
+            catch
+            {
+                taskid = "";
+            }
             if (!string.IsNullOrEmpty(taskid))
             {
                 HandyControl.Controls.Growl.Info("文案解析中...", "");
@@ -144,13 +152,22 @@ namespace velvitra.Views
                 string fileName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
                 string[] array = fileName.Split(".");
                 DateTime dt = DateTime.Now;
-                await Task.Run(() =>
+                try
                 {
-                    url = AliyunOssUtil.upload("web2/music/" + dt.Year.ToString() + "/" + dt.Month.ToString() + "/" + dt.Day.ToString() + "/" + APP.UserId + DateTimeOffset.Now.ToUnixTimeSeconds() + ".mp3", filePath);
-                });
-                loading_improtCopywritingForMedio.Visibility = Visibility.Visible;
-                var taskid = getTaskId(url.ToString());
-                DescribeTaskStatus(taskid, "2");
+                    await Task.Run(() =>
+                    {
+                        url = AliyunOssUtil.upload("web2/music/" + dt.Year.ToString() + "/" + dt.Month.ToString() + "/" + dt.Day.ToString() + "/" + APP.UserId + DateTimeOffset.Now.ToUnixTimeSeconds() + ".mp3", filePath);
+                    });
+                    loading_improtCopywritingForMedio.Visibility = Visibility.Visible;
+                    var taskid = await Task.Run(() => getTaskId(url.ToString()));
+                    DescribeTaskStatus(taskid, "2");
+                }
+                catch
+                {
+                    HandyControl.Controls.Growl.Warning("解析失败", "");
+                    _mainWindow.CloseLoading();
+                    loading_improtCopywritingForMedio.Visibility = Visibility.Hidden;
+                }
             }
         }
 
@@ -200,13 +217,15 @@ namespace velvitra.Views
             timer.Interval = TimeSpan.FromMilliseconds(1000);
 
             // 设置定时器间隔为1秒
-            timer.Tick += (s, e) =>
+            timer.Tick += async (s, e) =>
             {
-                DescribeTaskStatusResponse resp = client.DescribeTaskStatusSync(req);
-                // 定时器(1秒) 事件具体实现方式
-                JObject ret = JsonConvert.DeserializeObject<JObject>((AbstractModel.ToJsonString(resp)));
+                // 定时器(1秒) 事件具体实现方式：查询在后台线程进行，查询期间暂停定时器
                 try
                 {
+                    timer.Stop();
+                    DescribeTaskStatusResponse resp = await Task.Run(() => client.DescribeTaskStatusSync(req));
+                    timer.Start();
+                    JObject ret = JsonConvert.DeserializeObject<JObject>((AbstractModel.ToJsonString(resp)));
                     if (ret["Data"]["Status"].ToString() == "2")
                     {
                         string reslut = ret["Data"]["Result"].ToString();
@@ -250,6 +269,11 @@ namespace velvitra.Views
                 }
                 catch
                 {
+                    HandyControl.Controls.Growl.Warning("解析失败", "");
+                    _mainWindow.CloseLoading();
+                    if ("1" == type) loading_improtCopywritingForLink.Visibility = Visibility.Hidden;
+                    if ("2" == type) loading_improtCopywritingForMedio.Visibility = Visibility.Hidden;
+                    if ("3" == type) loading_improtCopywritingForText.Visibility = Visibility.Hidden;
                     timer.Stop();
                 }
             };
@@ -309,6 +333,10 @@ namespace velvitra.Views
                 outputText.Text = string.Join(Environment.NewLine, _text);
                 loading_improtCopywritingForText.Visibility = Visibility.Hidden;
                 HandyControl.Controls.Growl.Success("解析成功", "");
+            }
+            else
+            {
+                loading_improtCopywritingForText.Visibility = Visibility.Hidden;
             }
         }
     }

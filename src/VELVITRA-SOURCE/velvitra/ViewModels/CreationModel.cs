@@ -158,7 +158,7 @@ namespace velvitra.ViewModels
         //初始化文档数据
         private void initDocumentDatas()
         {
-            DocumentDatas.Add(new DocumentsModel("1", "公文写作", "/Assets/Images/gongwen/work_ass_icon_sjzl.png", "用这个模版写出来的公文格式是非常完整的~", "151", "/pages/dream/dream", false));
+            DocumentDatas.Add(new DocumentsModel("1", "公文写作", "/Assets/Images/gongwen/work_ass_icon_sjzl.png", "用这个模版写出来的公文格式是非常完整的~", "151", "", false));
             DocumentDatas.Add(new DocumentsModel("1", "行政通知", "/Assets/Images/gongwen/work_ass_icon_xztz.png", "输入大概内容，为你输出标准通知", "152", "", false));
             DocumentDatas.Add(new DocumentsModel("1", "工作计划", "/Assets/Images/gongwen/work_ass_icon_gzjh.png", "老板对你刮目想看的时候到了！", "153", "", false));
             DocumentDatas.Add(new DocumentsModel("1", "会议策划方案", "/Assets/Images/gongwen/work_ass_icon_hychfa.png", "精心设计议程，实现信息的有效传递", "154", "", false));
