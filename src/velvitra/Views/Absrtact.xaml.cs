@@ -280,7 +280,16 @@ namespace velvitra.Views
                     int year = now.Year;
                     int month = now.Month;
                     int day = now.Day;
-                    Uri uri = Utils.AliyunOssUtil.upload("web2/winImage/" + year + "/" + month + "/" + day + "/" + APP.UserId + DateTimeOffset.Now.ToUnixTimeSeconds().ToString() + ".png", pic);
+                    Uri uri;
+                    try
+                    {
+                        uri = Utils.AliyunOssUtil.upload("web2/winImage/" + year + "/" + month + "/" + day + "/" + APP.UserId + DateTimeOffset.Now.ToUnixTimeSeconds().ToString() + ".png", pic);
+                    }
+                    catch (Exception)
+                    {
+                        Growl.Warning("图片上传失败，请稍后重试", "");
+                        return "";
+                    }
                     Growl.Success("图片上传成功", "");
                     return uri.ToString();
                 }
