@@ -150,7 +150,7 @@ namespace velvitra.Views
             result = "";
             DataJson.Add("content", array.ToString());
             isResult = false;
-            string sr = await RequestApi.BdStreamNew(DataJson);
+            await RequestApi.BdStreamNew(DataJson);
             //隐藏动画
             Loading.Visibility = Visibility.Hidden;
             //显示发送按钮
