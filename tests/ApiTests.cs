@@ -22,7 +22,11 @@ namespace velvitra.Tests
             Assert.Equal("0", UserInfo.GetSettingString("vipStatus"));
             Assert.Equal("3", APP.Coins);
 
-            JObject again = await RequestApi.thirdPartyLogin(new JObject { { "telephone", login["telephone"] } });
+            string phone = login["telephone"].ToString();
+            string code = await Backend.SendCode(phone);
+            JObject wrong = await RequestApi.thirdPartyLogin(new JObject { { "telephone", phone }, { "authpassword", phone + APP.CompanyName } });
+            Assert.Equal("1", wrong["status"].ToString());
+            JObject again = await RequestApi.thirdPartyLogin(new JObject { { "telephone", phone }, { "authpassword", code } });
             Assert.Equal(login["userid"].ToString(), again["userid"].ToString());
             Assert.Equal("False", again["isFirstLogin"].ToString());
             Assert.False(await Login.RefreshUserInfo());

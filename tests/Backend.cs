@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using ApiServer;
@@ -40,12 +42,34 @@ namespace velvitra.Tests
         {
             Start();
             string phone = "1380000" + Interlocked.Increment(ref lastPhone).ToString("0000");
-            JObject code = await RequestApi.sendAuthCode(new JObject { { "telephone", phone } });
-            Assert.NotEmpty(code["authcode"].ToString());
-            JObject result = await RequestApi.thirdPartyLogin(new JObject { { "name", phone }, { "telephone", phone } });
+            JObject result = await RequestApi.thirdPartyLogin(new JObject
+            {
+                { "name", phone }, { "telephone", phone }, { "authpassword", await SendCode(phone) }
+            });
             UserInfo.UpdateSettingString("sid", result["sid"].ToString());
             UserInfo.UpdateSettingString("userid", result["userid"].ToString());
             return result;
+        }
+
+        /// <summary>
+        /// 发送验证码：回答里没有验证码，从替身后台打印的那一行读取
+        /// </summary>
+        public static async Task<string> SendCode(string phone)
+        {
+            TextWriter console = Console.Out;
+            var printed = new StringWriter();
+            Console.SetOut(printed);
+            try
+            {
+                JObject answer = await RequestApi.sendAuthCode(new JObject { { "telephone", phone } });
+                Assert.Equal("0", answer["status"].ToString());
+                Assert.Null(answer["authcode"]);
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return Regex.Match(printed.ToString(), "短信验证码 " + phone + @": (\d+)").Groups[1].Value;
         }
 
         public static async Task Until(System.Func<bool> condition)

@@ -22,8 +22,6 @@ namespace velvitra.UserComponent
 
         public delegate void CloseLogin(string value1);
 
-        public String? getCode { get; set; }// 获取到的验证码
-
         public Boolean isLogining { get; set; } // 是否正在登录中
 
         private MainWindow _mainWindow = Application.Current.Windows.Cast<System.Windows.Window>().FirstOrDefault(window => window is MainWindow) as MainWindow;
@@ -65,7 +63,6 @@ namespace velvitra.UserComponent
                     Growl.Info("获取验证码失败，请稍后重试", "");
                     return;
                 }
-                getCode = resultJson["authcode"].ToString();
                 var totalTime = 60;
                 var block = sender as TextBlock;
                 var text = block.Text.ToString();
@@ -102,7 +99,7 @@ namespace velvitra.UserComponent
         /// <param name="e"></param>
         private void clickMobileLogin(object sender, System.Windows.RoutedEventArgs e)
         {
-            if (this.CodeText.Text.Length >= 4 && this.CodeText.Text.Equals(getCode))
+            if (this.CodeText.Text.Length >= 4)
             {
                 ToLogin();
             }
@@ -123,7 +120,7 @@ namespace velvitra.UserComponent
                     { "sex" , 0},
                     { "authtype" , "SMS"},
                     { "telephone" , this.MobileText.Text},
-                    { "authpassword" , this.MobileText.Text + APP.CompanyName},
+                    { "authpassword" , this.CodeText.Text},
                     { "authunionid" , this.MobileText.Text + APP.CompanyName},
                 });
 

@@ -1,7 +1,7 @@
 // 替身后台：velvitra 的真实后台（短信登录、计费、广告上报、语言模型）在此不可得，这里不重建它们。
 // 这个简单的 ASP.NET Core 程序按请求回答程序的每个接口：每个手机号一个用户，计费一律未支付（无人成为会员），
 // 新用户有 3 次试用，AI 回答由请求本身的文字拼成、分段流式送出。默认地址 http://localhost:5080，可用 --urls 改。
-// 短信不真的发出：验证码打印在控制台上。用户存放在设置 UsersFile 所指的文件（默认工作目录下的 users.json），
+// 短信不真的发出：验证码打印在控制台上，登录时核对它（authpassword）。用户存放在设置 UsersFile 所指的文件（默认工作目录下的 users.json），
 // 新版本安装包由设置 UpdateFolder 所指的文件夹（默认工作目录下的 updates）提供。
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
@@ -22,6 +22,7 @@ public static class StubServer
 
     private static readonly ConcurrentDictionary<string, User> UsersByPhone = new();
     private static readonly ConcurrentDictionary<string, User> UsersBySid = new();
+    private static readonly ConcurrentDictionary<string, string> CodesByPhone = new();
     private static int _lastUserId = 10000;
     private static readonly JsonSerializerOptions UsersJson = new() { IncludeFields = true, WriteIndented = true };
     private static string _usersFile;
@@ -46,8 +47,9 @@ public static class StubServer
         Post(app, "sendAuthCode", body =>
         {
             string code = RandomNumberGenerator.GetInt32(100000, 1000000).ToString();
+            CodesByPhone[body["telephone"]?.ToString() ?? ""] = code;
             Console.WriteLine($"短信验证码 {body["telephone"]}: {code}");
-            return new JsonObject { ["status"] = "0", ["authcode"] = code };
+            return new JsonObject { ["status"] = "0" };
         });
         Post(app, "thirdPartyLogin", Login);
         Post(app, "getUserInfo", body => WithUser(body, u => new JsonObject
@@ -125,6 +127,10 @@ public static class StubServer
         if (phone.Length == 0)
         {
             return new JsonObject { ["status"] = "1", ["descinfo"] = "手机号不能为空" };
+        }
+        if (!CodesByPhone.TryGetValue(phone, out string code) || code != body["authpassword"]?.ToString())
+        {
+            return new JsonObject { ["status"] = "1", ["descinfo"] = "请输入正确的验证码" };
         }
         User user = UsersByPhone.GetOrAdd(phone, p => new User
         {
