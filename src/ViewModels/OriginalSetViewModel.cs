@@ -1,4 +1,3 @@
-using Aliyun.OSS.Model;
 using velvitra.Api;
 using velvitra.Common;
 using velvitra.Models;

@@ -15,7 +15,6 @@ using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
-using static HandyControl.Tools.NativeMethods;
 using Application = System.Windows.Application;
 using Image = System.Windows.Controls.Image;
 using Window = System.Windows.Window;
