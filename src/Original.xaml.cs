@@ -169,7 +169,6 @@ namespace velvitra.Views
         private void MyClass_MyEvent(string message)
         {
             _mainWindow._loading.Visibility = Visibility.Collapsed;
-            string type = message.Substring(0, 1);
             string msg = message.Substring(1, message.Length - 1);
             if ("次数已用完".Equals(msg) && UserInfo.GetSettingString("vipstatus") != "1")
             {

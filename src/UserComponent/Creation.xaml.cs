@@ -24,10 +24,6 @@ namespace velvitra.UserComponent
                 //隐藏wenbrowser提示脚本错误信息
                 Login.SuppressScriptErrors(wb, true);
             };
-            wb.LoadCompleted += (sender, args) =>
-            {
-                var url3 = wb.Source.ToString();
-            };
         }
     }
 }

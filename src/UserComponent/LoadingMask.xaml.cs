@@ -57,8 +57,8 @@ namespace velvitra.UserComponent
 
         void SetPosition(Ellipse ellipse, double offset, double posOffSet, double step)
         {
-            ellipse.SetValue(Canvas.LeftProperty, (Double)(50 + Math.Sin((Double)offset + posOffSet * step) * 50));
-            ellipse.SetValue(Canvas.TopProperty, (Double)(50 + Math.Cos((Double)offset + posOffSet * step) * 50));
+            ellipse.SetValue(Canvas.LeftProperty, 50 + Math.Sin(offset + posOffSet * step) * 50);
+            ellipse.SetValue(Canvas.TopProperty, 50 + Math.Cos(offset + posOffSet * step) * 50);
         }
 
         void HandleUnloaded(object sender, RoutedEventArgs e)

@@ -65,7 +65,7 @@ namespace velvitra.UserComponent
                 }
                 var totalTime = 60;
                 var block = sender as TextBlock;
-                var text = block.Text.ToString();
+                var text = block.Text;
                 block.IsEnabled = false;
                 for (int i = totalTime - 1; i >= 0; i--)
                 {

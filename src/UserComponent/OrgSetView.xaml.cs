@@ -52,7 +52,7 @@ namespace velvitra.UserComponent
         private void CheckBox_Click(object sender, RoutedEventArgs e)
         {
             var checkbox = sender as CheckBox;
-            string content = checkbox.Content.ToString() as string; 
+            string content = checkbox.Content.ToString(); 
             if (checkbox != null)
             {
                 if (checkbox.IsChecked == true)
@@ -83,7 +83,7 @@ namespace velvitra.UserComponent
         private void CheckBox_Click2(object sender, RoutedEventArgs e)
         {
             var checkbox = sender as CheckBox;
-            string content = checkbox.Content.ToString() as string;
+            string content = checkbox.Content.ToString();
             if (checkbox != null)
             {
                 if (checkbox.IsChecked == true)

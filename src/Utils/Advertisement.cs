@@ -19,7 +19,7 @@ namespace velvitra.Utils
                     o_param.Add("click_id", "");
                     o_param.Add("eventType", "25");
                     o_param.Add("code", Common.APP.AdvertiseCode);
-                    o_param.Add("ip", UserInfo.GetSettingString("ExternalIp").ToString());
+                    o_param.Add("ip", UserInfo.GetSettingString("ExternalIp"));
                     if (Common.APP.AdDf == "bd1")
                     {
                         await RequestApi.Advertisement(o_param);
@@ -38,7 +38,7 @@ namespace velvitra.Utils
                     }
                     else if (Common.APP.AdDf == "win360ad")
                     {
-                        JObject result = await RequestApi.Xzgjweb(new JObject() { { "click_id", "" }, { "eventType", "1" }, { "ip", UserInfo.GetSettingString("ExternalIp").ToString() } });
+                        await RequestApi.Xzgjweb(new JObject() { { "click_id", "" }, { "eventType", "1" }, { "ip", UserInfo.GetSettingString("ExternalIp") } });
                     }
                     else if (Common.APP.AdDf == "winbaidu" || Common.APP.AdDf == "winAixzpcAd"|| Common.APP.AdDf == "xzgjbd2" || Common.APP.AdDf == "xzgjbd3")
                     {
@@ -64,7 +64,7 @@ namespace velvitra.Utils
                 o_param.Add("click_id", "");
                 o_param.Add("eventType", "10");
                 o_param.Add("fee", lastFee);
-                o_param.Add("ip", UserInfo.GetSettingString("ExternalIp").ToString());
+                o_param.Add("ip", UserInfo.GetSettingString("ExternalIp"));
                 o_param.Add("code", Common.APP.AdvertiseCode);
                 if (Common.APP.AdDf == "bd1")
                 {
@@ -84,7 +84,7 @@ namespace velvitra.Utils
                 }
                 else if (Common.APP.AdDf == "win360ad")
                 {
-                    JObject result = await RequestApi.Xzgjweb(new JObject() { { "click_id", "" }, { "eventType", "2" }, { "trans_id", "" }, { "fee", lastFee }, { "ip", UserInfo.GetSettingString("ExternalIp").ToString() } });
+                    await RequestApi.Xzgjweb(new JObject() { { "click_id", "" }, { "eventType", "2" }, { "trans_id", "" }, { "fee", lastFee }, { "ip", UserInfo.GetSettingString("ExternalIp") } });
                 }
                 else if (Common.APP.AdDf == "winbaidu" || Common.APP.AdDf == "winAixzpcAd" || Common.APP.AdDf == "xzgjbd2" || Common.APP.AdDf == "xzgjbd3")
                 {
@@ -100,7 +100,7 @@ namespace velvitra.Utils
                 JObject o_param = new JObject();
                 o_param.Add("click_id", "");
                 o_param.Add("eventType", "7");
-                o_param.Add("ip", UserInfo.GetSettingString("ExternalIp").ToString());
+                o_param.Add("ip", UserInfo.GetSettingString("ExternalIp"));
                 o_param.Add("code", Common.APP.AdvertiseCode);
                 if (Common.APP.AdDf == "bd1")
                 {
@@ -120,7 +120,7 @@ namespace velvitra.Utils
                 }
                 else if (Common.APP.AdDf == "win360ad")
                 {
-                    JObject result = await RequestApi.Xzgjweb(new JObject() { { "click_id", "" }, { "eventType", "4" }, { "ip", UserInfo.GetSettingString("ExternalIp").ToString() } });
+                    await RequestApi.Xzgjweb(new JObject() { { "click_id", "" }, { "eventType", "4" }, { "ip", UserInfo.GetSettingString("ExternalIp") } });
                 }
                 else if (Common.APP.AdDf == "winbaidu" || Common.APP.AdDf == "winAixzpcAd" || Common.APP.AdDf == "xzgjbd2" || Common.APP.AdDf == "xzgjbd3")
                 {

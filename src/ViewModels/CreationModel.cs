@@ -58,9 +58,9 @@ namespace velvitra.ViewModels
             }
             foreach (CreationContentModel creationContentModel in creationContentModels)
             {
-                if (creationContentModel.type.ToString() == o.ToString())
+                if (creationContentModel.type == o.ToString())
                 {
-                    TemplateDatas.Add(new CreationContentModel(creationContentModel.type.ToString(), creationContentModel.title.ToString(), creationContentModel.image.ToString(), creationContentModel.content.ToString(), creationContentModel.url.ToString(), false));
+                    TemplateDatas.Add(new CreationContentModel(creationContentModel.type, creationContentModel.title, creationContentModel.image, creationContentModel.content, creationContentModel.url, false));
                 }
 
             }

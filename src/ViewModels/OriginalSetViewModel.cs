@@ -51,8 +51,7 @@ namespace velvitra.ViewModels
         {
             JObject paramsObj = new JObject();
             paramsObj.Add("content", "wirteSetting");
-            JObject requestParameter = new JObject();
-            requestParameter = await RequestApi.GetDictInfo(paramsObj);
+            JObject requestParameter = await RequestApi.GetDictInfo(paramsObj);
             if (requestParameter != null && requestParameter["code"].ToString() == "200")
             {
                 JObject result = (JObject)JsonConvert.DeserializeObject(requestParameter["data"].ToString());

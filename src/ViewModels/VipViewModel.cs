@@ -24,8 +24,7 @@ namespace velvitra.ViewModels
         }
         private async void requestVipInfo()
         {
-            JObject requestParameter = new JObject();
-            requestParameter = await RequestApi.queryProductInfo(null);
+            JObject requestParameter = await RequestApi.queryProductInfo(null);
             if (requestParameter != null)
             {
                 VipInfoModels.Clear();

@@ -197,7 +197,6 @@ namespace velvitra.Views
             DialogResult result = dialog.ShowDialog();
             if (result == System.Windows.Forms.DialogResult.OK)
             {
-                string fileName = dialog.FileName;
                 using (Stream stream = dialog.OpenFile())
                 {
                     var encoder = new PngBitmapEncoder();
@@ -273,8 +272,6 @@ namespace velvitra.Views
                 long fileSize = GetFileLength(pic);
                 if (fileSize < 8 * 1024 * 1024)
                 {
-                    string fileName = pic.Substring(pic.LastIndexOf("\\") + 1).Split(".")[0];
-
                     DateTime now = DateTime.Now;
                     int year = now.Year;
                     int month = now.Month;

@@ -132,7 +132,6 @@ namespace velvitra.Views
 
         private void MyClass_MyEvent(string message)
         {
-            string numString = message.Substring(0, 1); // 数字字符串
             string str = message.Substring(1, message.Length - 1);
 
             if ("次数已用完".Equals(str) && UserInfo.GetSettingString("vipstatus") != "1")

@@ -31,8 +31,7 @@ namespace velvitra.Views
             }
             else 
             {
-                string result = "";
-                result = this.inputText.Text.Replace("\r\n", "");
+                string result = this.inputText.Text.Replace("\r\n", "");
                 this.textCount.Text = result.Trim().Length.ToString();
             }
         }

@@ -412,7 +412,6 @@ namespace velvitra.Views
         private void MyClass_MyEvent(string message)
         {
             _mainWindow._loading.Visibility = Visibility.Collapsed;
-            string needState = message.Substring(0, 1);
             string content = message.Substring(1, message.Length - 1);
             if ("次数已用完".Equals(content) && UserInfo.GetSettingString("vipstatus") != "1")
             {

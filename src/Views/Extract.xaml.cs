@@ -149,8 +149,6 @@ namespace velvitra.Views
                 Uri url = null;
                 _mainWindow.ShowLoading("音视频文件上传中");
                 string filePath = openFileDialog.FileName;
-                string fileName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
-                string[] array = fileName.Split(".");
                 DateTime dt = DateTime.Now;
                 try
                 {
@@ -194,7 +192,7 @@ namespace velvitra.Views
             req.SpeakerDiarization = 0;
             req.SpeakerNumber = 0;
             req.SourceType = 0;
-            req.Url = url.ToString();
+            req.Url = url;
             var resp = client.CreateRecTaskSync(req);
             return JsonConvert.DeserializeObject<JObject>((AbstractModel.ToJsonString(resp)))["Data"]["TaskId"].ToString();
         }
