@@ -85,8 +85,8 @@ namespace velvitra.Views
         //选择比例
         private void RadioButton_Click2(object sender, RoutedEventArgs e)
         {
-            CreationTypeModel link = (sender as FrameworkElement).DataContext as CreationTypeModel;
-            resolution = link.title;
+            CreationTypeModel sizeModel = (sender as FrameworkElement).DataContext as CreationTypeModel;
+            resolution = sizeModel.title;
         }
 
         //创作

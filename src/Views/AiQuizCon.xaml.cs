@@ -165,10 +165,10 @@ namespace velvitra.Views
         /// <param name="message"></param>
         private void MyClass_MyEvent(string message)
         {
-            string isCode = message.Substring(0, 1);
-            string isMessage = message.Substring(1, message.Length - 1);
+            string code = message.Substring(0, 1);
+            string content = message.Substring(1, message.Length - 1);
             //如果是会员无限制，试用次数已用完弹框会员
-            if (isMessage.Equals("次数已用完"))
+            if (content.Equals("次数已用完"))
             {
                 if (UserInfo.GetSettingString("vipstatus") != "1")
                 {
@@ -176,16 +176,16 @@ namespace velvitra.Views
                 }
             }
             //追加当前返回结果
-            result += isMessage;
+            result += content;
             if (isResult == false)
             {
                 StartAnmiton();
                 isResult = true;
             }
             //如果结果返回成功
-            if (isCode == "1")
+            if (code == "1")
             {
-                if (isMessage.Length == 0)
+                if (content.Length == 0)
                 {
                     JObject obj = new JObject();
                     obj.Add("content", result);

@@ -30,7 +30,7 @@ namespace velvitra.Views
         /// </summary>
         private void ClickAssist(object sender, MouseButtonEventArgs e)
         {
-            AssistantModel assistantVewModel = (sender as FrameworkElement).DataContext as AssistantModel;
+            AssistantModel assistantModel = (sender as FrameworkElement).DataContext as AssistantModel;
             //判断是否登录
             if (UserInfo.GetSettingString("userid").Trim().Length == 0)
             {
@@ -38,17 +38,17 @@ namespace velvitra.Views
             }
             else
             {
-                GoAssist(assistantVewModel);
+                GoAssist(assistantModel);
             }
         } 
 
         /// <summary>
         /// 跳转智能助手详情
         /// </summary>
-        /// <param name="assistantVewModel"></param>
-        private void GoAssist(AssistantModel assistantVewModel)
+        /// <param name="assistantModel"></param>
+        private void GoAssist(AssistantModel assistantModel)
         {
-            _mainWindow.GoCreationPage(assistantVewModel);
+            _mainWindow.GoCreationPage(assistantModel);
         }
     }
 }

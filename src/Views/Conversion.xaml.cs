@@ -38,7 +38,7 @@ namespace velvitra.Views
             }
             else
             {
-                GoAssist(documentsModel);
+                GoDocument(documentsModel);
             }
         }
 
@@ -46,7 +46,7 @@ namespace velvitra.Views
         /// 跳转智能使用文档
         /// </summary>
         /// <param name="documentsModel"></param>
-        private void GoAssist(DocumentsModel documentsModel)
+        private void GoDocument(DocumentsModel documentsModel)
         {
             _mainWindow.GoDocumentPage(documentsModel);
         }
