@@ -1,4 +1,4 @@
-// 替代 Legalsoft.Truffer（此处的 NuGet 源没有它）：只含 Compare 与 AiWrite 调用的 SimilarityCos。
+// 替代 Legalsoft.Truffer（此处的 NuGet 源没有它）：只含 Compare 调用的 SimilarityCos（AiWrite 只引入这个命名空间）。
 using System;
 using System.Collections.Generic;
 using System.Linq;
