@@ -62,7 +62,7 @@ public partial class UserInfoView
             vipInfo.Text = "您还不是VIP会员，充值会员享特权";
             vipSignImage.Visibility = Visibility.Hidden;
         }
-        currentVersion.Text = "1.0.2";
+        currentVersion.Text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(3);
         appName.Text = APP.AppName;
     }
 
