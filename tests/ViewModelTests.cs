@@ -44,11 +44,20 @@ namespace velvitra.Tests
         {
             Backend.Start();
             var model = new VipViewModel();
-            await Backend.Until(() => model.VipInfoModels.Count == 3 && model.VipInfoModels[0].IsChecked);
-            Assert.Equal(new[] { "winaiw.life", "winaiw.year", "winaiw.month" }, model.VipInfoModels.Select(v => v.productId));
+            await Backend.Until(() => model.VipInfoModels.Count == 4 && model.VipInfoModels[0].IsChecked);
+            // 按数量从大到小：半年（6）不排在 1200、12 之前；不是会员商品的次数包（类型 1）不占位、不被选中
+            Assert.Equal(new[] { "winaiw.life", "winaiw.year", "winaiw.halfyear", "winaiw.month" }, model.VipInfoModels.Select(v => v.productId));
+            Assert.Equal(new[] { 0, 1, 2, 3 }, model.VipInfoModels.Select(v => v.index));
             Assert.Equal("原价688.00", model.VipInfoModels[0].originalPrice);
             Assert.Equal("168.00", model.VipInfoModels[0].price);
             Assert.False(model.VipInfoModels[2].IsChecked);
+        }
+
+        [Fact]
+        public void CustomizeAiPageOptionGroupsStartWithOnlyTheirFirstOptionChosen()
+        {
+            var model = new CustomizeAiPageViewModel();
+            Assert.Equal(new[] { "通用" }, model.RedBooksTypes.Where(t => t.IsChecked).Select(t => t.title));
         }
     }
 }

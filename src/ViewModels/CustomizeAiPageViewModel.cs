@@ -76,13 +76,13 @@ namespace velvitra.ViewModels
         private void initRedBooksTypes()
         {
             RedBooksTypes.Add(new RadioButtonModel("0", "通用", true));
-            RedBooksTypes.Add(new RadioButtonModel("0", "护肤个护", true));
-            RedBooksTypes.Add(new RadioButtonModel("0", "鞋服包饰", true));
-            RedBooksTypes.Add(new RadioButtonModel("0", "美妆彩妆", true));
-            RedBooksTypes.Add(new RadioButtonModel("0", "宠物用品", true));
-            RedBooksTypes.Add(new RadioButtonModel("0", "家居家装", true));
-            RedBooksTypes.Add(new RadioButtonModel("0", "母婴育儿", true));
-            RedBooksTypes.Add(new RadioButtonModel("0", "数码产品", true));
+            RedBooksTypes.Add(new RadioButtonModel("0", "护肤个护", false));
+            RedBooksTypes.Add(new RadioButtonModel("0", "鞋服包饰", false));
+            RedBooksTypes.Add(new RadioButtonModel("0", "美妆彩妆", false));
+            RedBooksTypes.Add(new RadioButtonModel("0", "宠物用品", false));
+            RedBooksTypes.Add(new RadioButtonModel("0", "家居家装", false));
+            RedBooksTypes.Add(new RadioButtonModel("0", "母婴育儿", false));
+            RedBooksTypes.Add(new RadioButtonModel("0", "数码产品", false));
         }
 
         private void initCuisines()

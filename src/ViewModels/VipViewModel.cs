@@ -28,10 +28,10 @@ namespace velvitra.ViewModels
             if (requestParameter != null)
             {
                 VipInfoModels.Clear();
-                JArray sortedJArray = new JArray(((JArray)requestParameter["product"]).OrderByDescending(obj => (string)obj["quantity"]));
+                JArray sortedJArray = new JArray(((JArray)requestParameter["product"]).OrderByDescending(obj => (int)obj["quantity"]));
                 foreach (JObject item in sortedJArray)
                 {
-                    var index = sortedJArray.IndexOf(item);
+                    var index = VipInfoModels.Count;
                     if (item["productType"].ToString().Equals("2"))
                     {
                         bool ifCheck = false;
