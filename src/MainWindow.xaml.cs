@@ -441,6 +441,7 @@ namespace velvitra
             userName.Text = "登录/注册";
             showCover.Visibility = Visibility.Collapsed;
             showUserinfo.Visibility = Visibility.Collapsed;
+            changeLoginStatus();
         }
 
         /// <summary>

@@ -148,6 +148,9 @@ namespace velvitra.Views
                 data.Add("conditions", APP.OriSetArray);
             }
             outputText.Text = "";
+            timer?.Stop();
+            currentIndex = 0;
+            isEnd = false;
             isResult = false;
             result = "";
             if (type == "0")

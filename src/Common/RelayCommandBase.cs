@@ -9,7 +9,12 @@ namespace velvitra.Common
 
         public Action<object> DoExcute { get; set; }
 
-        public event EventHandler CanExecuteChanged;
+        // 由 WPF 在界面状态变化时重新询问 CanExecute
+        public event EventHandler CanExecuteChanged
+        {
+            add { CommandManager.RequerySuggested += value; }
+            remove { CommandManager.RequerySuggested -= value; }
+        }
 
         public bool CanExecute(object parameter)
         {

@@ -121,6 +121,9 @@ namespace velvitra.Views
             SendLoading.Visibility = Visibility.Visible;
 
             j.Add("content", text);
+            timer?.Stop();
+            currentIndex = 0;
+            isEnd = false;
             result = "";
             isResult = false;
      

@@ -147,6 +147,9 @@ namespace velvitra.Views
             SendBtn.Visibility = Visibility.Hidden;
             //显示发送加载动画
             SendLoading.Visibility = Visibility.Visible;
+            timer?.Stop();
+            currentIndex = 0;
+            isEnd = false;
             result = "";
             DataJson.Add("content", array.ToString());
             isResult = false;

@@ -404,6 +404,9 @@ namespace velvitra.Views
             _mainWindow._loading.TextBox.Text = "正在创作";
             CreateButton.IsEnabled = false;
             outputText.Text = "";
+            timer?.Stop();
+            currentIndex = 0;
+            isEnd = false;
             result = "";
             isResult = false;
             await RequestApi.MagicChatStream(jObject);

@@ -140,7 +140,7 @@ namespace velvitra.Views
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Title = APP.AppName + "-选择音视频文件";
             openFileDialog.RestoreDirectory = true;
-            openFileDialog.Multiselect = true;
+            openFileDialog.Multiselect = false;
 
             openFileDialog.Filter = "音视频文件|*.mp3;*.mp4;*.mav;*.acc;*.ops";
             var result = openFileDialog.ShowDialog();
@@ -294,7 +294,7 @@ namespace velvitra.Views
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Title = APP.AppName + "-选择文本文件";
             openFileDialog.RestoreDirectory = true;
-            openFileDialog.Multiselect = true;
+            openFileDialog.Multiselect = false;
 
             openFileDialog.Filter = "文本文件|*.txt;*.doc;*.docx;*.ass;*.srt";
             var result = openFileDialog.ShowDialog();

@@ -86,14 +86,14 @@ namespace velvitra.Views.Ai
 
         public void ChooseOneOfMenuList(CreationContentModel templateModel)
         {
-            title = templateModel.title;
-            zdyStyle = "有说服力";
-            zdyLanugh = "中文";
             if (isResult)
             {
                 HandyControl.Controls.Growl.Warning("创作进行中，请稍后再试", "");
                 return;
             }
+            title = templateModel.title;
+            zdyStyle = "有说服力";
+            zdyLanugh = "中文";
             if (templateModel.title == "智能写作")
             {
                 零_零.Visibility = Visibility.Visible;
@@ -1430,6 +1430,9 @@ namespace velvitra.Views.Ai
             _mainWindow._loading.TextBox.Text = "正在创作";
             CreateButton.IsEnabled = false;
             outputText.Text = "";
+            timer?.Stop();
+            currentIndex = 0;
+            isEnd = false;
             result = "";
             isResult = false;
             await RequestApi.MagicChatStream(request);
